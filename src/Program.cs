@@ -1341,6 +1341,7 @@ namespace d
 				if(!m)
 				{
 					plan.Destroy();
+					CleanWord();
 				}
 			}
 			if(men==true)
@@ -1358,7 +1359,7 @@ namespace d
 					txt.NullBasedArray[4-1]=new TextABC(538,201,9,"Минералка(-75$)",Color.White);
 					kvad.NullBasedArray[4-1]=new BoundedObjectABC(524,246,10,12,Color.White);
 					txt.NullBasedArray[5-1]=new TextABC(539,246,9,"Конь и як(-100$)",Color.White);
-					kvad.NullBasedArray[5-1]=new BoundedObjectABC(524,246,10,12,Color.White);
+					kvad.NullBasedArray[5-1]=new BoundedObjectABC(525,295,10,12,Color.White);
 					txt.NullBasedArray[6-1]=new TextABC(540,295,9,"Квас(-180$)",Color.White);
 					kvad.NullBasedArray[6-1]=new BoundedObjectABC(540,304,10,12,Color.White);
 					GraphABC.GraphABC.OnMouseDown=MouseDown2;
@@ -1376,7 +1377,7 @@ namespace d
 					txt.NullBasedArray[4-1]=new TextABC(538,201,9,"Пицца(-100$)",Color.White);
 					kvad.NullBasedArray[4-1]=new BoundedObjectABC(524,246,10,12,Color.White);
 					txt.NullBasedArray[5-1]=new TextABC(539,246,9,"Борщ(-175$)",Color.White);
-					kvad.NullBasedArray[5-1]=new BoundedObjectABC(524,246,10,12,Color.White);
+					kvad.NullBasedArray[5-1]=new BoundedObjectABC(525,295,10,12,Color.White);
 					txt.NullBasedArray[6-1]=new TextABC(540,295,9,"Стейк(-210$)",Color.White);
 					kvad.NullBasedArray[6-1]=new BoundedObjectABC(540,304,10,12,Color.White);
 					GraphABC.GraphABC.OnMouseDown=MouseDown2;
@@ -1423,6 +1424,7 @@ namespace d
 				if(!m)
 				{
 					plan.Destroy();
+					CleanWord();
 				}
 			}
 			if(heal==true)
@@ -1474,6 +1476,7 @@ namespace d
 				if(!m)
 				{
 					plan.Destroy();
+					CleanWord();
 				}
 			}
 		}
