@@ -55,7 +55,6 @@ namespace GraphABC
 		
 		public bool IsFixedSize
 		{
-			get { return Form.FormBorderStyle==FormBorderStyle.FixedSingle; }
 			set { OnForm(()=>{ Form.FormBorderStyle=value?FormBorderStyle.FixedSingle:FormBorderStyle.Sizable; Form.MaximizeBox=!value; }); }
 		}
 		
