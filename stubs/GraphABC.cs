@@ -30,6 +30,7 @@ namespace GraphABC
 				window=new GraphABCWindow();
 				window.Form.HandleCreated+=(s,e)=>ready.Set();
 				Application.Run(window.Form);
+				window.Form.Pending.CompleteAdding();//окно закрыто: dn() возвращается
 			});
 			thread.IsBackground=true;
 			thread.SetApartmentState(ApartmentState.STA);
@@ -87,7 +88,6 @@ namespace GraphABC
 			timer.Interval=20;
 			timer.Tick+=(s,e)=>{ if(BoundedObjectABC.TakeChanged()) Invalidate(); };
 			timer.Start();
-			FormClosed+=(s,e)=>Pending.CompleteAdding();
 		}
 		
 		protected override bool IsInputKey(Keys keyData)//Tab тоже приходит в обработчик
