@@ -1197,6 +1197,7 @@ namespace d
 			}
 			else if(!m)
 			{
+				men=false;
 				plan.Destroy();
 			}
 		}

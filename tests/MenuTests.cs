@@ -24,7 +24,7 @@ namespace GameTests
 		}
 		
 		[Fact]
-		public void ShopSellsFifthDrink()
+		public void ShopSellsFifthDrinkThenOpensMenuAgain()
 		{
 			Play();
 			Enter(104,210);
@@ -36,6 +36,9 @@ namespace GameTests
 			Click(529,Y5);
 			Assert.Equal(20,Program.gold);
 			Assert.Equal(35,Program.water);
+			Press(E);
+			Assert.Equal("Меню",Text(Program.txt.NullBasedArray[1-1]));
+			Assert.True(OnScreen(Program.plan));
 		}
 		
 		[Fact]
