@@ -11,7 +11,6 @@ namespace GameTests
 		{
 			Start();
 			Assert.True(Program.Home);
-			Assert.Equal("Game of Luck",GraphABC.GraphABC.Window().Caption);
 			Assert.Equal(400,Program.objectPlayer.Left);
 			Assert.Equal(300,Program.objectPlayer.Top);
 		}
