@@ -150,7 +150,7 @@ namespace d
 			vrem=false;
 			while(true)
 			{
-				if(!(t1>60))
+				if(!(t1>=60))
 				{
 					break;
 				}
@@ -171,6 +171,10 @@ namespace d
 				{
 					gold=gold-6;
 					credit=credit-5;
+					if(credit==0)
+					{
+						zaim=false;
+					}
 				}
 			}
 			
@@ -274,7 +278,7 @@ namespace d
 			{
 				voz=voz+1;
 				kon=kon+1;
-				gold=PABCSystem.PABCSystem.Random(20,35);
+				gold=gold+PABCSystem.PABCSystem.Random(20,35);
 				nastr=100;
 				hp=hp+20;
 			}
@@ -1583,9 +1587,10 @@ namespace d
 						{
 							prichina=3;
 						}
-						else
+						else if(r<10)
 						{
 							r++;
+							kar=0;
 							if(r==2)
 							{
 								zarp=15;
@@ -1655,7 +1660,6 @@ namespace d
 			if(rabotat==true)
 			{
 				gold=gold+zarp;
-				kar=kar+3;
 				if(r==1|r==2|r==3)
 				{
 					water=water-3;
@@ -1677,7 +1681,7 @@ namespace d
 				t2=t2+3;
 				if(t2>22|t2<8)
 				{
-					son=son-PABCSystem.PABCSystem.Random(5)+1;
+					son=son-(PABCSystem.PABCSystem.Random(5)+1);
 				}
 				if(!(t2<24))//новый день
 				{
@@ -2346,7 +2350,7 @@ namespace d
 							}
 							intr=intr+1;
 						}
-						while(!(intr==3));
+						while(!(intr==4));
 						Prozrachnost();
 					}
 					navigation=2;
@@ -2451,7 +2455,7 @@ namespace d
 						num=1;
 						do
 						{
-							if(gran.NullBasedArray[num-1].PtInside(xPlayer,yPlayer+objectPlayer.Height-10)==true|gran.NullBasedArray[num-1].PtInside(xPlayer,yPlayer+objectPlayer.Height-10)==true)
+							if(gran.NullBasedArray[num-1].PtInside(xPlayer,yPlayer+objectPlayer.Height-10)==true|gran.NullBasedArray[num-1].PtInside(xPlayer+objectPlayer.Width-1,yPlayer+objectPlayer.Height-10)==true)
 							{
 								yPlayer=yPlayer+speedPlayer;
 							}

@@ -42,7 +42,7 @@ namespace GameTests
 		}
 		
 		[Fact]
-		public void ShopWithoutMoneySellsNothingAndSaysSo()
+		public void ShopWithoutMoneySellsNothingAndSaysSoThenSellsFifthDish()
 		{
 			Play();
 			Enter(104,210);
@@ -56,6 +56,10 @@ namespace GameTests
 			Assert.Equal("Недостаточно денег",Text(Program.txt.NullBasedArray[7-1]));
 			Assert.True(OnScreen(Program.txt.NullBasedArray[7-1]));
 			Assert.True(OnScreen(Program.plan));
+			Program.gold=250;
+			Click(529,Y5);
+			Assert.Equal(40,Program.gold);
+			Assert.Equal(60,Program.food);
 		}
 		
 		[Fact]
@@ -110,7 +114,7 @@ namespace GameTests
 			Enter(614,180);
 			Place(172,300);//у сборки
 			Press(E);
-			Assert.Equal(new[]{55,86,7,7,15},new[]{Program.gold,Program.kar,Program.food,Program.water,Program.t2});
+			Assert.Equal(new[]{55,83,7,7,15},new[]{Program.gold,Program.kar,Program.food,Program.water,Program.t2});
 		}
 		
 		[Fact]
@@ -124,11 +128,16 @@ namespace GameTests
 			Press(E);
 			Program.kar=100;
 			Press(E);
-			Assert.Equal(new[]{2,15},new[]{Program.r,Program.zarp});
+			Assert.Equal(new[]{2,15,0},new[]{Program.r,Program.zarp,Program.kar});
 			Press(E);
+			Program.kar=100;
 			Press(E);
 			Assert.Equal(2,Program.r);
 			Assert.Equal("Прикупите транспорт получше",Text(Program.txt.NullBasedArray[4-1]));
+			Press(E);
+			Program.r=10;//президент
+			Press(E);
+			Assert.Equal(10,Program.r);
 		}
 	}
 }

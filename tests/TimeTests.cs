@@ -17,6 +17,11 @@ namespace GameTests
 			Program.credit=50;
 			Program.Time();
 			Assert.Equal(new[]{10,0,11,44,45},new[]{Program.t1,Program.t2,Program.chislo,Program.gold,Program.credit});
+			Program.credit=5;//последний платёж
+			Program.zaim=true;
+			Program.t2=24;
+			Program.Time();
+			Assert.False(Program.zaim);
 		}
 		
 		[Fact]
@@ -29,6 +34,16 @@ namespace GameTests
 			Program.gold=200;
 			Program.Time();
 			Assert.Equal(new[]{5,1,50},new[]{Program.month,Program.chislo,Program.gold});
+		}
+		
+		[Fact]
+		public void BirthdayAddsGiftToMoney()
+		{
+			Play();
+			Program.dr=Program.chislo;
+			Program.mr=Program.month;
+			Program.Time();
+			Assert.InRange(Program.gold,70,85);//50$ и подарок
 		}
 		
 		[Fact]
