@@ -1051,8 +1051,6 @@ namespace d
 				}
 				else if(kvad.NullBasedArray[5-1].PtInside(x,y)==true)//5-е блюдо
 				{
-					m=false;
-					est=false;
 					if(gold-210<0)//недостаточно денег
 					{
 						nedostatok=true;

@@ -50,7 +50,7 @@ namespace GameTests
 			Place(150,207);
 			Press(E);
 			Click(525,Y2);//закуски
-			Click(525,Y1);
+			Click(529,Y5);
 			Assert.Equal(5,Program.gold);
 			Assert.Equal(10,Program.food);
 			Assert.Equal("Недостаточно денег",Text(Program.txt.NullBasedArray[7-1]));
